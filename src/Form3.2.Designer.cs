@@ -166,5 +166,245 @@ namespace SolmeNix
         internal virtual RadioButton RadioButton16 { [DebuggerNonUserCode()] get => _RadioButton16; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()] set => _RadioButton16 = value; }
 
         internal virtual RadioButton RadioButton17 { [DebuggerNonUserCode()] get => _RadioButton17; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()] set => _RadioButton17 = value; }
+
+        [AccessedThroughProperty("RichTextBox16")]
+        private RichTextBox _RichTextBox16;
+
+        [AccessedThroughProperty("RichTextBox17")]
+        private RichTextBox _RichTextBox17;
+
+        [AccessedThroughProperty("RichTextBox18")]
+        private RichTextBox _RichTextBox18;
+
+        [AccessedThroughProperty("RichTextBox19")]
+        private RichTextBox _RichTextBox19;
+
+        [AccessedThroughProperty("RichTextBox20")]
+        private RichTextBox _RichTextBox20;
+
+        [AccessedThroughProperty("RichTextBox21")]
+        private RichTextBox _RichTextBox21;
+
+        [AccessedThroughProperty("RichTextBox22")]
+        private RichTextBox _RichTextBox22;
+
+        [AccessedThroughProperty("RichTextBox23")]
+        private RichTextBox _RichTextBox23;
+
+        [AccessedThroughProperty("RichTextBox24")]
+        private RichTextBox _RichTextBox24;
+
+        [AccessedThroughProperty("RichTextBox25")]
+        private RichTextBox _RichTextBox25;
+
+        [AccessedThroughProperty("RichTextBox26")]
+        private RichTextBox _RichTextBox26;
+
+        [AccessedThroughProperty("RichTextBox27")]
+        private RichTextBox _RichTextBox27;
+
+        [AccessedThroughProperty("RichTextBox28")]
+        private RichTextBox _RichTextBox28;
+
+        [AccessedThroughProperty("RichTextBox29")]
+        private RichTextBox _RichTextBox29;
+
+        [AccessedThroughProperty("RichTextBox30")]
+        private RichTextBox _RichTextBox30;
+
+        [AccessedThroughProperty("RichTextBox31")]
+        private RichTextBox _RichTextBox31;
+
+        [AccessedThroughProperty("RichTextBox32")]
+        private RichTextBox _RichTextBox32;
+
+        [AccessedThroughProperty("RichTextBox33")]
+        private RichTextBox _RichTextBox33;
+
+        [AccessedThroughProperty("RichTextBox34")]
+        private RichTextBox _RichTextBox34;
+
+        [AccessedThroughProperty("RichTextBox35")]
+        private RichTextBox _RichTextBox35;
+
+        [AccessedThroughProperty("RichTextBox36")]
+        private RichTextBox _RichTextBox36;
+
+        [AccessedThroughProperty("RichTextBox37")]
+        private RichTextBox _RichTextBox37;
+
+        [AccessedThroughProperty("RichTextBox38")]
+        private RichTextBox _RichTextBox38;
+
+        [AccessedThroughProperty("RichTextBox39")]
+        private RichTextBox _RichTextBox39;
+
+        [AccessedThroughProperty("RichTextBox40")]
+        private RichTextBox _RichTextBox40;
+
+        [AccessedThroughProperty("RichTextBox41")]
+        private RichTextBox _RichTextBox41;
+
+        [AccessedThroughProperty("RichTextBox42")]
+        private RichTextBox _RichTextBox42;
+
+        [AccessedThroughProperty("RichTextBox43")]
+        private RichTextBox _RichTextBox43;
+
+        [AccessedThroughProperty("RichTextBox44")]
+        private RichTextBox _RichTextBox44;
+
+        [AccessedThroughProperty("RichTextBox45")]
+        private RichTextBox _RichTextBox45;
+
+        [AccessedThroughProperty("RichTextBox46")]
+        private RichTextBox _RichTextBox46;
+
+        [AccessedThroughProperty("RichTextBox47")]
+        private RichTextBox _RichTextBox47;
+
+        [AccessedThroughProperty("RichTextBox48")]
+        private RichTextBox _RichTextBox48;
+
+        [AccessedThroughProperty("RichTextBox49")]
+        private RichTextBox _RichTextBox49;
+
+        [AccessedThroughProperty("RichTextBox50")]
+        private RichTextBox _RichTextBox50;
+
+        [AccessedThroughProperty("RichTextBox51")]
+        private RichTextBox _RichTextBox51;
+
+        [AccessedThroughProperty("RichTextBox52")]
+        private RichTextBox _RichTextBox52;
+
+        [AccessedThroughProperty("RichTextBox53")]
+        private RichTextBox _RichTextBox53;
+
+        [AccessedThroughProperty("RichTextBox54")]
+        private RichTextBox _RichTextBox54;
+
+        [AccessedThroughProperty("RichTextBox55")]
+        private RichTextBox _RichTextBox55;
+
+        [AccessedThroughProperty("RichTextBox56")]
+        private RichTextBox _RichTextBox56;
+
+        [AccessedThroughProperty("RichTextBox57")]
+        private RichTextBox _RichTextBox57;
+
+        [AccessedThroughProperty("RichTextBox58")]
+        private RichTextBox _RichTextBox58;
+
+        [AccessedThroughProperty("RichTextBox59")]
+        private RichTextBox _RichTextBox59;
+
+        [AccessedThroughProperty("RichTextBox60")]
+        private RichTextBox _RichTextBox60;
+
+        [AccessedThroughProperty("RichTextBox61")]
+        private RichTextBox _RichTextBox61;
+
+        [AccessedThroughProperty("RichTextBox62")]
+        private RichTextBox _RichTextBox62;
+
+        [AccessedThroughProperty("RichTextBox63")]
+        private RichTextBox _RichTextBox63;
+
+        [AccessedThroughProperty("RichTextBox64")]
+        private RichTextBox _RichTextBox64;
+
+        [AccessedThroughProperty("RichTextBox65")]
+        private RichTextBox _RichTextBox65;
+
+        [AccessedThroughProperty("RichTextBox66")]
+        private RichTextBox _RichTextBox66;
+
+        [AccessedThroughProperty("RichTextBox67")]
+        private RichTextBox _RichTextBox67;
+
+        [AccessedThroughProperty("RichTextBox68")]
+        private RichTextBox _RichTextBox68;
+
+        [AccessedThroughProperty("RichTextBox69")]
+        private RichTextBox _RichTextBox69;
+
+        [AccessedThroughProperty("RichTextBox70")]
+        private RichTextBox _RichTextBox70;
+
+        [AccessedThroughProperty("RichTextBox71")]
+        private RichTextBox _RichTextBox71;
+
+        [AccessedThroughProperty("RichTextBox72")]
+        private RichTextBox _RichTextBox72;
+
+        [AccessedThroughProperty("RichTextBox73")]
+        private RichTextBox _RichTextBox73;
+
+        [AccessedThroughProperty("RichTextBox74")]
+        private RichTextBox _RichTextBox74;
+
+        [AccessedThroughProperty("RichTextBox75")]
+        private RichTextBox _RichTextBox75;
+
+        [AccessedThroughProperty("RichTextBox76")]
+        private RichTextBox _RichTextBox76;
+
+        [AccessedThroughProperty("RichTextBox77")]
+        private RichTextBox _RichTextBox77;
+
+        [AccessedThroughProperty("RichTextBox78")]
+        private RichTextBox _RichTextBox78;
+
+        [AccessedThroughProperty("RadioButton1")]
+        private RadioButton _RadioButton1;
+
+        [AccessedThroughProperty("RadioButton2")]
+        private RadioButton _RadioButton2;
+
+        [AccessedThroughProperty("RadioButton3")]
+        private RadioButton _RadioButton3;
+
+        [AccessedThroughProperty("RadioButton4")]
+        private RadioButton _RadioButton4;
+
+        [AccessedThroughProperty("RadioButton5")]
+        private RadioButton _RadioButton5;
+
+        [AccessedThroughProperty("RadioButton6")]
+        private RadioButton _RadioButton6;
+
+        [AccessedThroughProperty("RadioButton7")]
+        private RadioButton _RadioButton7;
+
+        [AccessedThroughProperty("RadioButton8")]
+        private RadioButton _RadioButton8;
+
+        [AccessedThroughProperty("RadioButton9")]
+        private RadioButton _RadioButton9;
+
+        [AccessedThroughProperty("RadioButton10")]
+        private RadioButton _RadioButton10;
+
+        [AccessedThroughProperty("RadioButton11")]
+        private RadioButton _RadioButton11;
+
+        [AccessedThroughProperty("RadioButton12")]
+        private RadioButton _RadioButton12;
+
+        [AccessedThroughProperty("RadioButton13")]
+        private RadioButton _RadioButton13;
+
+        [AccessedThroughProperty("RadioButton14")]
+        private RadioButton _RadioButton14;
+
+        [AccessedThroughProperty("RadioButton15")]
+        private RadioButton _RadioButton15;
+
+        [AccessedThroughProperty("RadioButton16")]
+        private RadioButton _RadioButton16;
+
+        [AccessedThroughProperty("RadioButton17")]
+        private RadioButton _RadioButton17;
     }
 }

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace SolmeNix;
 
-[DesignerGenerated()]
 public partial class Form3 : Form
 {
     internal virtual CheckedListBox CheckedListBox75
@@ -1305,4 +1304,247 @@ public partial class Form3 : Form
             _TextBox33 = value;
         }
     }
+
+    [AccessedThroughProperty("CheckedListBox75")]
+    private CheckedListBox _CheckedListBox75;
+
+    [AccessedThroughProperty("CheckedListBox76")]
+    private CheckedListBox _CheckedListBox76;
+
+    [AccessedThroughProperty("CheckedListBox77")]
+    private CheckedListBox _CheckedListBox77;
+
+    [AccessedThroughProperty("CheckedListBox78")]
+    private CheckedListBox _CheckedListBox78;
+
+    [AccessedThroughProperty("CheckedListBox79")]
+    private CheckedListBox _CheckedListBox79;
+
+    [AccessedThroughProperty("CheckedListBox80")]
+    private CheckedListBox _CheckedListBox80;
+
+    [AccessedThroughProperty("CheckedListBox81")]
+    private CheckedListBox _CheckedListBox81;
+
+    [AccessedThroughProperty("CheckedListBox82")]
+    private CheckedListBox _CheckedListBox82;
+
+    [AccessedThroughProperty("CheckedListBox83")]
+    private CheckedListBox _CheckedListBox83;
+
+    [AccessedThroughProperty("CheckedListBox84")]
+    private CheckedListBox _CheckedListBox84;
+
+    [AccessedThroughProperty("CheckedListBox85")]
+    private CheckedListBox _CheckedListBox85;
+
+    [AccessedThroughProperty("CheckedListBox86")]
+    private CheckedListBox _CheckedListBox86;
+
+    [AccessedThroughProperty("CheckedListBox87")]
+    private CheckedListBox _CheckedListBox87;
+
+    [AccessedThroughProperty("CheckedListBox88")]
+    private CheckedListBox _CheckedListBox88;
+
+    [AccessedThroughProperty("CheckedListBox89")]
+    private CheckedListBox _CheckedListBox89;
+
+    [AccessedThroughProperty("CheckedListBox90")]
+    private CheckedListBox _CheckedListBox90;
+
+    [AccessedThroughProperty("CheckBox83")]
+    private CheckBox _CheckBox83;
+
+    [AccessedThroughProperty("CheckBox84")]
+    private CheckBox _CheckBox84;
+
+    [AccessedThroughProperty("CheckBox85")]
+    private CheckBox _CheckBox85;
+
+    [AccessedThroughProperty("CheckBox86")]
+    private CheckBox _CheckBox86;
+
+    [AccessedThroughProperty("CheckBox87")]
+    private CheckBox _CheckBox87;
+
+    [AccessedThroughProperty("CheckBox88")]
+    private CheckBox _CheckBox88;
+
+    [AccessedThroughProperty("CheckBox89")]
+    private CheckBox _CheckBox89;
+
+    [AccessedThroughProperty("CheckBox90")]
+    private CheckBox _CheckBox90;
+
+    [AccessedThroughProperty("CheckBox91")]
+    private CheckBox _CheckBox91;
+
+    [AccessedThroughProperty("CheckBox92")]
+    private CheckBox _CheckBox92;
+
+    [AccessedThroughProperty("CheckBox93")]
+    private CheckBox _CheckBox93;
+
+    [AccessedThroughProperty("CheckBox94")]
+    private CheckBox _CheckBox94;
+
+    [AccessedThroughProperty("CheckBox95")]
+    private CheckBox _CheckBox95;
+
+    [AccessedThroughProperty("CheckBox96")]
+    private CheckBox _CheckBox96;
+
+    [AccessedThroughProperty("CheckBox97")]
+    private CheckBox _CheckBox97;
+
+    [AccessedThroughProperty("CheckBox98")]
+    private CheckBox _CheckBox98;
+
+    [AccessedThroughProperty("CheckBox99")]
+    private CheckBox _CheckBox99;
+
+    [AccessedThroughProperty("CheckBox100")]
+    private CheckBox _CheckBox100;
+
+    [AccessedThroughProperty("CheckBox101")]
+    private CheckBox _CheckBox101;
+
+    [AccessedThroughProperty("CheckBox102")]
+    private CheckBox _CheckBox102;
+
+    [AccessedThroughProperty("CheckBox103")]
+    private CheckBox _CheckBox103;
+
+    [AccessedThroughProperty("CheckBox104")]
+    private CheckBox _CheckBox104;
+
+    [AccessedThroughProperty("CheckBox105")]
+    private CheckBox _CheckBox105;
+
+    [AccessedThroughProperty("CheckBox106")]
+    private CheckBox _CheckBox106;
+
+    [AccessedThroughProperty("CheckBox107")]
+    private CheckBox _CheckBox107;
+
+    [AccessedThroughProperty("CheckBox108")]
+    private CheckBox _CheckBox108;
+
+    [AccessedThroughProperty("CheckBox109")]
+    private CheckBox _CheckBox109;
+
+    [AccessedThroughProperty("CheckBox110")]
+    private CheckBox _CheckBox110;
+
+    [AccessedThroughProperty("CheckBox111")]
+    private CheckBox _CheckBox111;
+
+    [AccessedThroughProperty("CheckBox112")]
+    private CheckBox _CheckBox112;
+
+    [AccessedThroughProperty("CheckBox113")]
+    private CheckBox _CheckBox113;
+
+    [AccessedThroughProperty("CheckBox114")]
+    private CheckBox _CheckBox114;
+
+    [AccessedThroughProperty("TextBox1")]
+    private TextBox _TextBox1;
+
+    [AccessedThroughProperty("TextBox2")]
+    private TextBox _TextBox2;
+
+    [AccessedThroughProperty("TextBox3")]
+    private TextBox _TextBox3;
+
+    [AccessedThroughProperty("TextBox4")]
+    private TextBox _TextBox4;
+
+    [AccessedThroughProperty("TextBox5")]
+    private TextBox _TextBox5;
+
+    [AccessedThroughProperty("TextBox6")]
+    private TextBox _TextBox6;
+
+    [AccessedThroughProperty("TextBox7")]
+    private TextBox _TextBox7;
+
+    [AccessedThroughProperty("TextBox8")]
+    private TextBox _TextBox8;
+
+    [AccessedThroughProperty("TextBox9")]
+    private TextBox _TextBox9;
+
+    [AccessedThroughProperty("TextBox10")]
+    private TextBox _TextBox10;
+
+    [AccessedThroughProperty("TextBox11")]
+    private TextBox _TextBox11;
+
+    [AccessedThroughProperty("TextBox12")]
+    private TextBox _TextBox12;
+
+    [AccessedThroughProperty("TextBox13")]
+    private TextBox _TextBox13;
+
+    [AccessedThroughProperty("TextBox14")]
+    private TextBox _TextBox14;
+
+    [AccessedThroughProperty("TextBox15")]
+    private TextBox _TextBox15;
+
+    [AccessedThroughProperty("TextBox16")]
+    private TextBox _TextBox16;
+
+    [AccessedThroughProperty("TextBox17")]
+    private TextBox _TextBox17;
+
+    [AccessedThroughProperty("TextBox18")]
+    private TextBox _TextBox18;
+
+    [AccessedThroughProperty("TextBox19")]
+    private TextBox _TextBox19;
+
+    [AccessedThroughProperty("TextBox20")]
+    private TextBox _TextBox20;
+
+    [AccessedThroughProperty("TextBox21")]
+    private TextBox _TextBox21;
+
+    [AccessedThroughProperty("TextBox22")]
+    private TextBox _TextBox22;
+
+    [AccessedThroughProperty("TextBox23")]
+    private TextBox _TextBox23;
+
+    [AccessedThroughProperty("TextBox24")]
+    private TextBox _TextBox24;
+
+    [AccessedThroughProperty("TextBox25")]
+    private TextBox _TextBox25;
+
+    [AccessedThroughProperty("TextBox26")]
+    private TextBox _TextBox26;
+
+    [AccessedThroughProperty("TextBox27")]
+    private TextBox _TextBox27;
+
+    [AccessedThroughProperty("TextBox28")]
+    private TextBox _TextBox28;
+
+    [AccessedThroughProperty("TextBox29")]
+    private TextBox _TextBox29;
+
+    [AccessedThroughProperty("TextBox30")]
+    private TextBox _TextBox30;
+
+    [AccessedThroughProperty("TextBox31")]
+    private TextBox _TextBox31;
+
+    [AccessedThroughProperty("TextBox32")]
+    private TextBox _TextBox32;
+
+    [AccessedThroughProperty("TextBox33")]
+    private TextBox _TextBox33;
 }

@@ -1202,5 +1202,245 @@ namespace SolmeNix
                 _ProgressBar33 = value;
             }
         }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton99")]
+        private System.Windows.Forms.RadioButton _RadioButton99;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton100")]
+        private System.Windows.Forms.RadioButton _RadioButton100;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton101")]
+        private System.Windows.Forms.RadioButton _RadioButton101;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton102")]
+        private System.Windows.Forms.RadioButton _RadioButton102;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton103")]
+        private System.Windows.Forms.RadioButton _RadioButton103;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton104")]
+        private System.Windows.Forms.RadioButton _RadioButton104;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton105")]
+        private System.Windows.Forms.RadioButton _RadioButton105;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton106")]
+        private System.Windows.Forms.RadioButton _RadioButton106;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton107")]
+        private System.Windows.Forms.RadioButton _RadioButton107;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton108")]
+        private System.Windows.Forms.RadioButton _RadioButton108;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton109")]
+        private System.Windows.Forms.RadioButton _RadioButton109;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton110")]
+        private System.Windows.Forms.RadioButton _RadioButton110;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton111")]
+        private System.Windows.Forms.RadioButton _RadioButton111;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton112")]
+        private System.Windows.Forms.RadioButton _RadioButton112;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton113")]
+        private System.Windows.Forms.RadioButton _RadioButton113;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton114")]
+        private System.Windows.Forms.RadioButton _RadioButton114;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton115")]
+        private System.Windows.Forms.RadioButton _RadioButton115;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton116")]
+        private System.Windows.Forms.RadioButton _RadioButton116;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton117")]
+        private System.Windows.Forms.RadioButton _RadioButton117;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton118")]
+        private System.Windows.Forms.RadioButton _RadioButton118;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton119")]
+        private System.Windows.Forms.RadioButton _RadioButton119;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton120")]
+        private System.Windows.Forms.RadioButton _RadioButton120;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton121")]
+        private System.Windows.Forms.RadioButton _RadioButton121;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton122")]
+        private System.Windows.Forms.RadioButton _RadioButton122;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton123")]
+        private System.Windows.Forms.RadioButton _RadioButton123;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton124")]
+        private System.Windows.Forms.RadioButton _RadioButton124;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton125")]
+        private System.Windows.Forms.RadioButton _RadioButton125;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton126")]
+        private System.Windows.Forms.RadioButton _RadioButton126;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton127")]
+        private System.Windows.Forms.RadioButton _RadioButton127;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton128")]
+        private System.Windows.Forms.RadioButton _RadioButton128;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton129")]
+        private System.Windows.Forms.RadioButton _RadioButton129;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton130")]
+        private System.Windows.Forms.RadioButton _RadioButton130;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton131")]
+        private System.Windows.Forms.RadioButton _RadioButton131;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton132")]
+        private System.Windows.Forms.RadioButton _RadioButton132;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton133")]
+        private System.Windows.Forms.RadioButton _RadioButton133;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton134")]
+        private System.Windows.Forms.RadioButton _RadioButton134;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton135")]
+        private System.Windows.Forms.RadioButton _RadioButton135;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton136")]
+        private System.Windows.Forms.RadioButton _RadioButton136;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton137")]
+        private System.Windows.Forms.RadioButton _RadioButton137;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton138")]
+        private System.Windows.Forms.RadioButton _RadioButton138;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton139")]
+        private System.Windows.Forms.RadioButton _RadioButton139;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton140")]
+        private System.Windows.Forms.RadioButton _RadioButton140;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton141")]
+        private System.Windows.Forms.RadioButton _RadioButton141;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton142")]
+        private System.Windows.Forms.RadioButton _RadioButton142;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton143")]
+        private System.Windows.Forms.RadioButton _RadioButton143;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton144")]
+        private System.Windows.Forms.RadioButton _RadioButton144;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton145")]
+        private System.Windows.Forms.RadioButton _RadioButton145;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar1")]
+        private System.Windows.Forms.ProgressBar _ProgressBar1;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar2")]
+        private System.Windows.Forms.ProgressBar _ProgressBar2;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar3")]
+        private System.Windows.Forms.ProgressBar _ProgressBar3;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar4")]
+        private System.Windows.Forms.ProgressBar _ProgressBar4;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar5")]
+        private System.Windows.Forms.ProgressBar _ProgressBar5;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar6")]
+        private System.Windows.Forms.ProgressBar _ProgressBar6;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar7")]
+        private System.Windows.Forms.ProgressBar _ProgressBar7;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar8")]
+        private System.Windows.Forms.ProgressBar _ProgressBar8;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar9")]
+        private System.Windows.Forms.ProgressBar _ProgressBar9;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar10")]
+        private System.Windows.Forms.ProgressBar _ProgressBar10;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar11")]
+        private System.Windows.Forms.ProgressBar _ProgressBar11;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar12")]
+        private System.Windows.Forms.ProgressBar _ProgressBar12;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar13")]
+        private System.Windows.Forms.ProgressBar _ProgressBar13;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar14")]
+        private System.Windows.Forms.ProgressBar _ProgressBar14;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar15")]
+        private System.Windows.Forms.ProgressBar _ProgressBar15;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar16")]
+        private System.Windows.Forms.ProgressBar _ProgressBar16;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar17")]
+        private System.Windows.Forms.ProgressBar _ProgressBar17;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar18")]
+        private System.Windows.Forms.ProgressBar _ProgressBar18;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar19")]
+        private System.Windows.Forms.ProgressBar _ProgressBar19;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar20")]
+        private System.Windows.Forms.ProgressBar _ProgressBar20;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar21")]
+        private System.Windows.Forms.ProgressBar _ProgressBar21;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar22")]
+        private System.Windows.Forms.ProgressBar _ProgressBar22;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar23")]
+        private System.Windows.Forms.ProgressBar _ProgressBar23;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar24")]
+        private System.Windows.Forms.ProgressBar _ProgressBar24;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar25")]
+        private System.Windows.Forms.ProgressBar _ProgressBar25;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar26")]
+        private System.Windows.Forms.ProgressBar _ProgressBar26;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar27")]
+        private System.Windows.Forms.ProgressBar _ProgressBar27;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar28")]
+        private System.Windows.Forms.ProgressBar _ProgressBar28;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar29")]
+        private System.Windows.Forms.ProgressBar _ProgressBar29;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar30")]
+        private System.Windows.Forms.ProgressBar _ProgressBar30;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar31")]
+        private System.Windows.Forms.ProgressBar _ProgressBar31;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar32")]
+        private System.Windows.Forms.ProgressBar _ProgressBar32;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar33")]
+        private System.Windows.Forms.ProgressBar _ProgressBar33;
     }
 }

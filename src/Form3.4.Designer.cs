@@ -87,5 +87,242 @@ namespace SolmeNix
         internal virtual ProgressBar ProgressBar189 { [DebuggerNonUserCode] get => _ProgressBar189; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode] set => _ProgressBar189 = value; }
         internal virtual ProgressBar ProgressBar190 { [DebuggerNonUserCode] get => _ProgressBar190; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode] set => _ProgressBar190 = value; }
         internal virtual ProgressBar ProgressBar191 { [DebuggerNonUserCode] get => _ProgressBar191; [MethodImpl(MethodImplOptions.Synchronized)] [DebuggerNonUserCode] set => _ProgressBar191 = value; }
+
+        [AccessedThroughProperty("ProgressBar113")]
+        private ProgressBar _ProgressBar113;
+
+        [AccessedThroughProperty("ProgressBar114")]
+        private ProgressBar _ProgressBar114;
+
+        [AccessedThroughProperty("ProgressBar115")]
+        private ProgressBar _ProgressBar115;
+
+        [AccessedThroughProperty("ProgressBar116")]
+        private ProgressBar _ProgressBar116;
+
+        [AccessedThroughProperty("ProgressBar117")]
+        private ProgressBar _ProgressBar117;
+
+        [AccessedThroughProperty("ProgressBar118")]
+        private ProgressBar _ProgressBar118;
+
+        [AccessedThroughProperty("ProgressBar119")]
+        private ProgressBar _ProgressBar119;
+
+        [AccessedThroughProperty("ProgressBar120")]
+        private ProgressBar _ProgressBar120;
+
+        [AccessedThroughProperty("ProgressBar121")]
+        private ProgressBar _ProgressBar121;
+
+        [AccessedThroughProperty("ProgressBar122")]
+        private ProgressBar _ProgressBar122;
+
+        [AccessedThroughProperty("ProgressBar123")]
+        private ProgressBar _ProgressBar123;
+
+        [AccessedThroughProperty("ProgressBar124")]
+        private ProgressBar _ProgressBar124;
+
+        [AccessedThroughProperty("ProgressBar125")]
+        private ProgressBar _ProgressBar125;
+
+        [AccessedThroughProperty("ProgressBar126")]
+        private ProgressBar _ProgressBar126;
+
+        [AccessedThroughProperty("ProgressBar127")]
+        private ProgressBar _ProgressBar127;
+
+        [AccessedThroughProperty("ProgressBar128")]
+        private ProgressBar _ProgressBar128;
+
+        [AccessedThroughProperty("ProgressBar129")]
+        private ProgressBar _ProgressBar129;
+
+        [AccessedThroughProperty("ProgressBar130")]
+        private ProgressBar _ProgressBar130;
+
+        [AccessedThroughProperty("ProgressBar131")]
+        private ProgressBar _ProgressBar131;
+
+        [AccessedThroughProperty("ProgressBar132")]
+        private ProgressBar _ProgressBar132;
+
+        [AccessedThroughProperty("ProgressBar133")]
+        private ProgressBar _ProgressBar133;
+
+        [AccessedThroughProperty("ProgressBar134")]
+        private ProgressBar _ProgressBar134;
+
+        [AccessedThroughProperty("ProgressBar135")]
+        private ProgressBar _ProgressBar135;
+
+        [AccessedThroughProperty("ProgressBar136")]
+        private ProgressBar _ProgressBar136;
+
+        [AccessedThroughProperty("ProgressBar137")]
+        private ProgressBar _ProgressBar137;
+
+        [AccessedThroughProperty("ProgressBar138")]
+        private ProgressBar _ProgressBar138;
+
+        [AccessedThroughProperty("ProgressBar139")]
+        private ProgressBar _ProgressBar139;
+
+        [AccessedThroughProperty("ProgressBar140")]
+        private ProgressBar _ProgressBar140;
+
+        [AccessedThroughProperty("ProgressBar141")]
+        private ProgressBar _ProgressBar141;
+
+        [AccessedThroughProperty("ProgressBar142")]
+        private ProgressBar _ProgressBar142;
+
+        [AccessedThroughProperty("ProgressBar143")]
+        private ProgressBar _ProgressBar143;
+
+        [AccessedThroughProperty("ProgressBar144")]
+        private ProgressBar _ProgressBar144;
+
+        [AccessedThroughProperty("ProgressBar145")]
+        private ProgressBar _ProgressBar145;
+
+        [AccessedThroughProperty("ProgressBar146")]
+        private ProgressBar _ProgressBar146;
+
+        [AccessedThroughProperty("ProgressBar147")]
+        private ProgressBar _ProgressBar147;
+
+        [AccessedThroughProperty("ProgressBar148")]
+        private ProgressBar _ProgressBar148;
+
+        [AccessedThroughProperty("ProgressBar149")]
+        private ProgressBar _ProgressBar149;
+
+        [AccessedThroughProperty("ProgressBar150")]
+        private ProgressBar _ProgressBar150;
+
+        [AccessedThroughProperty("ProgressBar151")]
+        private ProgressBar _ProgressBar151;
+
+        [AccessedThroughProperty("ProgressBar152")]
+        private ProgressBar _ProgressBar152;
+
+        [AccessedThroughProperty("ProgressBar153")]
+        private ProgressBar _ProgressBar153;
+
+        [AccessedThroughProperty("ProgressBar154")]
+        private ProgressBar _ProgressBar154;
+
+        [AccessedThroughProperty("ProgressBar155")]
+        private ProgressBar _ProgressBar155;
+
+        [AccessedThroughProperty("ProgressBar156")]
+        private ProgressBar _ProgressBar156;
+
+        [AccessedThroughProperty("ProgressBar157")]
+        private ProgressBar _ProgressBar157;
+
+        [AccessedThroughProperty("ProgressBar158")]
+        private ProgressBar _ProgressBar158;
+
+        [AccessedThroughProperty("ProgressBar159")]
+        private ProgressBar _ProgressBar159;
+
+        [AccessedThroughProperty("ProgressBar160")]
+        private ProgressBar _ProgressBar160;
+
+        [AccessedThroughProperty("ProgressBar161")]
+        private ProgressBar _ProgressBar161;
+
+        [AccessedThroughProperty("ProgressBar162")]
+        private ProgressBar _ProgressBar162;
+
+        [AccessedThroughProperty("ProgressBar163")]
+        private ProgressBar _ProgressBar163;
+
+        [AccessedThroughProperty("ProgressBar164")]
+        private ProgressBar _ProgressBar164;
+
+        [AccessedThroughProperty("ProgressBar165")]
+        private ProgressBar _ProgressBar165;
+
+        [AccessedThroughProperty("ProgressBar166")]
+        private ProgressBar _ProgressBar166;
+
+        [AccessedThroughProperty("ProgressBar167")]
+        private ProgressBar _ProgressBar167;
+
+        [AccessedThroughProperty("ProgressBar168")]
+        private ProgressBar _ProgressBar168;
+
+        [AccessedThroughProperty("ProgressBar169")]
+        private ProgressBar _ProgressBar169;
+
+        [AccessedThroughProperty("ProgressBar170")]
+        private ProgressBar _ProgressBar170;
+
+        [AccessedThroughProperty("ProgressBar171")]
+        private ProgressBar _ProgressBar171;
+
+        [AccessedThroughProperty("ProgressBar172")]
+        private ProgressBar _ProgressBar172;
+
+        [AccessedThroughProperty("ProgressBar173")]
+        private ProgressBar _ProgressBar173;
+
+        [AccessedThroughProperty("ProgressBar174")]
+        private ProgressBar _ProgressBar174;
+
+        [AccessedThroughProperty("ProgressBar175")]
+        private ProgressBar _ProgressBar175;
+
+        [AccessedThroughProperty("ProgressBar176")]
+        private ProgressBar _ProgressBar176;
+
+        [AccessedThroughProperty("ProgressBar177")]
+        private ProgressBar _ProgressBar177;
+
+        [AccessedThroughProperty("ProgressBar178")]
+        private ProgressBar _ProgressBar178;
+
+        [AccessedThroughProperty("ProgressBar179")]
+        private ProgressBar _ProgressBar179;
+
+        [AccessedThroughProperty("ProgressBar180")]
+        private ProgressBar _ProgressBar180;
+
+        [AccessedThroughProperty("ProgressBar181")]
+        private ProgressBar _ProgressBar181;
+
+        [AccessedThroughProperty("ProgressBar182")]
+        private ProgressBar _ProgressBar182;
+
+        [AccessedThroughProperty("ProgressBar183")]
+        private ProgressBar _ProgressBar183;
+
+        [AccessedThroughProperty("ProgressBar184")]
+        private ProgressBar _ProgressBar184;
+
+        [AccessedThroughProperty("ProgressBar185")]
+        private ProgressBar _ProgressBar185;
+
+        [AccessedThroughProperty("ProgressBar186")]
+        private ProgressBar _ProgressBar186;
+
+        [AccessedThroughProperty("ProgressBar187")]
+        private ProgressBar _ProgressBar187;
+
+        [AccessedThroughProperty("ProgressBar188")]
+        private ProgressBar _ProgressBar188;
+
+        [AccessedThroughProperty("ProgressBar189")]
+        private ProgressBar _ProgressBar189;
+
+        [AccessedThroughProperty("ProgressBar190")]
+        private ProgressBar _ProgressBar190;
+
+        [AccessedThroughProperty("ProgressBar191")]
+        private ProgressBar _ProgressBar191;
     }
 }

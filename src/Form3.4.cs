@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace SolmeNix
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form3 : global::System.Windows.Forms.Form
     {
         internal virtual ProgressBar ProgressBar271 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }

@@ -951,5 +951,242 @@ namespace SolmeNix {
                 this._ProgressBar270 = value;
             }
         }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar192")]
+        private System.Windows.Forms.ProgressBar _ProgressBar192;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar193")]
+        private System.Windows.Forms.ProgressBar _ProgressBar193;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar194")]
+        private System.Windows.Forms.ProgressBar _ProgressBar194;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar195")]
+        private System.Windows.Forms.ProgressBar _ProgressBar195;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar196")]
+        private System.Windows.Forms.ProgressBar _ProgressBar196;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar197")]
+        private System.Windows.Forms.ProgressBar _ProgressBar197;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar198")]
+        private System.Windows.Forms.ProgressBar _ProgressBar198;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar199")]
+        private System.Windows.Forms.ProgressBar _ProgressBar199;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar200")]
+        private System.Windows.Forms.ProgressBar _ProgressBar200;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar201")]
+        private System.Windows.Forms.ProgressBar _ProgressBar201;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar202")]
+        private System.Windows.Forms.ProgressBar _ProgressBar202;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar203")]
+        private System.Windows.Forms.ProgressBar _ProgressBar203;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar204")]
+        private System.Windows.Forms.ProgressBar _ProgressBar204;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar205")]
+        private System.Windows.Forms.ProgressBar _ProgressBar205;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar206")]
+        private System.Windows.Forms.ProgressBar _ProgressBar206;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar207")]
+        private System.Windows.Forms.ProgressBar _ProgressBar207;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar208")]
+        private System.Windows.Forms.ProgressBar _ProgressBar208;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar209")]
+        private System.Windows.Forms.ProgressBar _ProgressBar209;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar210")]
+        private System.Windows.Forms.ProgressBar _ProgressBar210;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar211")]
+        private System.Windows.Forms.ProgressBar _ProgressBar211;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar212")]
+        private System.Windows.Forms.ProgressBar _ProgressBar212;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar213")]
+        private System.Windows.Forms.ProgressBar _ProgressBar213;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar214")]
+        private System.Windows.Forms.ProgressBar _ProgressBar214;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar215")]
+        private System.Windows.Forms.ProgressBar _ProgressBar215;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar216")]
+        private System.Windows.Forms.ProgressBar _ProgressBar216;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar217")]
+        private System.Windows.Forms.ProgressBar _ProgressBar217;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar218")]
+        private System.Windows.Forms.ProgressBar _ProgressBar218;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar219")]
+        private System.Windows.Forms.ProgressBar _ProgressBar219;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar220")]
+        private System.Windows.Forms.ProgressBar _ProgressBar220;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar221")]
+        private System.Windows.Forms.ProgressBar _ProgressBar221;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar222")]
+        private System.Windows.Forms.ProgressBar _ProgressBar222;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar223")]
+        private System.Windows.Forms.ProgressBar _ProgressBar223;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar224")]
+        private System.Windows.Forms.ProgressBar _ProgressBar224;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar225")]
+        private System.Windows.Forms.ProgressBar _ProgressBar225;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar226")]
+        private System.Windows.Forms.ProgressBar _ProgressBar226;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar227")]
+        private System.Windows.Forms.ProgressBar _ProgressBar227;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar228")]
+        private System.Windows.Forms.ProgressBar _ProgressBar228;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar229")]
+        private System.Windows.Forms.ProgressBar _ProgressBar229;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar230")]
+        private System.Windows.Forms.ProgressBar _ProgressBar230;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar231")]
+        private System.Windows.Forms.ProgressBar _ProgressBar231;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar232")]
+        private System.Windows.Forms.ProgressBar _ProgressBar232;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar233")]
+        private System.Windows.Forms.ProgressBar _ProgressBar233;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar234")]
+        private System.Windows.Forms.ProgressBar _ProgressBar234;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar235")]
+        private System.Windows.Forms.ProgressBar _ProgressBar235;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar236")]
+        private System.Windows.Forms.ProgressBar _ProgressBar236;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar237")]
+        private System.Windows.Forms.ProgressBar _ProgressBar237;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar238")]
+        private System.Windows.Forms.ProgressBar _ProgressBar238;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar239")]
+        private System.Windows.Forms.ProgressBar _ProgressBar239;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar240")]
+        private System.Windows.Forms.ProgressBar _ProgressBar240;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar241")]
+        private System.Windows.Forms.ProgressBar _ProgressBar241;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar242")]
+        private System.Windows.Forms.ProgressBar _ProgressBar242;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar243")]
+        private System.Windows.Forms.ProgressBar _ProgressBar243;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar244")]
+        private System.Windows.Forms.ProgressBar _ProgressBar244;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar245")]
+        private System.Windows.Forms.ProgressBar _ProgressBar245;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar246")]
+        private System.Windows.Forms.ProgressBar _ProgressBar246;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar247")]
+        private System.Windows.Forms.ProgressBar _ProgressBar247;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar248")]
+        private System.Windows.Forms.ProgressBar _ProgressBar248;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar249")]
+        private System.Windows.Forms.ProgressBar _ProgressBar249;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar250")]
+        private System.Windows.Forms.ProgressBar _ProgressBar250;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar251")]
+        private System.Windows.Forms.ProgressBar _ProgressBar251;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar252")]
+        private System.Windows.Forms.ProgressBar _ProgressBar252;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar253")]
+        private System.Windows.Forms.ProgressBar _ProgressBar253;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar254")]
+        private System.Windows.Forms.ProgressBar _ProgressBar254;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar255")]
+        private System.Windows.Forms.ProgressBar _ProgressBar255;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar256")]
+        private System.Windows.Forms.ProgressBar _ProgressBar256;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar257")]
+        private System.Windows.Forms.ProgressBar _ProgressBar257;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar258")]
+        private System.Windows.Forms.ProgressBar _ProgressBar258;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar259")]
+        private System.Windows.Forms.ProgressBar _ProgressBar259;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar260")]
+        private System.Windows.Forms.ProgressBar _ProgressBar260;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar261")]
+        private System.Windows.Forms.ProgressBar _ProgressBar261;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar262")]
+        private System.Windows.Forms.ProgressBar _ProgressBar262;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar263")]
+        private System.Windows.Forms.ProgressBar _ProgressBar263;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar264")]
+        private System.Windows.Forms.ProgressBar _ProgressBar264;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar265")]
+        private System.Windows.Forms.ProgressBar _ProgressBar265;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar266")]
+        private System.Windows.Forms.ProgressBar _ProgressBar266;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar267")]
+        private System.Windows.Forms.ProgressBar _ProgressBar267;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar268")]
+        private System.Windows.Forms.ProgressBar _ProgressBar268;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar269")]
+        private System.Windows.Forms.ProgressBar _ProgressBar269;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ProgressBar270")]
+        private System.Windows.Forms.ProgressBar _ProgressBar270;
     }
 }

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 
 namespace SolmeNix
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form3 : global::System.Windows.Forms.Form
     {
         internal virtual global::System.Windows.Forms.ProgressBar ProgressBar429 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }

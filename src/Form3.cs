@@ -709,5 +709,239 @@ namespace SolmeNix
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set => _CheckedListBox74 = value;
         }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox59")]
+        private System.Windows.Forms.CheckBox _CheckBox59;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox60")]
+        private System.Windows.Forms.CheckBox _CheckBox60;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox61")]
+        private System.Windows.Forms.CheckBox _CheckBox61;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox62")]
+        private System.Windows.Forms.CheckBox _CheckBox62;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox63")]
+        private System.Windows.Forms.CheckBox _CheckBox63;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox64")]
+        private System.Windows.Forms.CheckBox _CheckBox64;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox65")]
+        private System.Windows.Forms.CheckBox _CheckBox65;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox66")]
+        private System.Windows.Forms.CheckBox _CheckBox66;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox67")]
+        private System.Windows.Forms.CheckBox _CheckBox67;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox68")]
+        private System.Windows.Forms.CheckBox _CheckBox68;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox69")]
+        private System.Windows.Forms.CheckBox _CheckBox69;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox70")]
+        private System.Windows.Forms.CheckBox _CheckBox70;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox71")]
+        private System.Windows.Forms.CheckBox _CheckBox71;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox72")]
+        private System.Windows.Forms.CheckBox _CheckBox72;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox73")]
+        private System.Windows.Forms.CheckBox _CheckBox73;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox74")]
+        private System.Windows.Forms.CheckBox _CheckBox74;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox75")]
+        private System.Windows.Forms.CheckBox _CheckBox75;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox76")]
+        private System.Windows.Forms.CheckBox _CheckBox76;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox77")]
+        private System.Windows.Forms.CheckBox _CheckBox77;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox78")]
+        private System.Windows.Forms.CheckBox _CheckBox78;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox79")]
+        private System.Windows.Forms.CheckBox _CheckBox79;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox80")]
+        private System.Windows.Forms.CheckBox _CheckBox80;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox81")]
+        private System.Windows.Forms.CheckBox _CheckBox81;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox82")]
+        private System.Windows.Forms.CheckBox _CheckBox82;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox21")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox21;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox22")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox22;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox23")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox23;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox24")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox24;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox25")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox25;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox26")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox26;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox27")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox27;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox28")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox28;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox29")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox29;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox30")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox30;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox31")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox31;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox32")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox32;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox33")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox33;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox34")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox34;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox35")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox35;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox36")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox36;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox37")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox37;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox38")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox38;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox39")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox39;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox40")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox40;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox41")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox41;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox42")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox42;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox43")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox43;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox44")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox44;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox45")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox45;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox46")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox46;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox47")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox47;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox48")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox48;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox49")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox49;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox50")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox50;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox51")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox51;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox52")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox52;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox53")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox53;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox54")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox54;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox55")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox55;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox56")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox56;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox57")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox57;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox58")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox58;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox59")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox59;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox60")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox60;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox61")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox61;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox62")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox62;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox63")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox63;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox64")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox64;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox65")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox65;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox66")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox66;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox67")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox67;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox68")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox68;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox69")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox69;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox70")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox70;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox71")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox71;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox72")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox72;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox73")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox73;
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckedListBox74")]
+        private System.Windows.Forms.CheckedListBox _CheckedListBox74;
     }
 }
