@@ -10,7 +10,7 @@ namespace SolmeNix
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            My.MyProject.Forms.Form2.Show();
+            My.MyProject.Forms.Form3.Show();
         }
         private void Button3_Click(object sender, EventArgs e)
         {
