@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
@@ -6,6 +9,35 @@ namespace SolmeNix
 {
     public partial class Form3 : Form
     {
+        [DebuggerNonUserCode()]
+        public Form3()
+        {
+            InitializeComponent();
+        }
+
+        // Creates every control that Form3's files declare, named after its property, in one scrolling panel.
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+            panel.SuspendLayout();
+            SuspendLayout();
+            foreach (var property in typeof(Form3).GetProperties(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            {
+                var control = (Control)Activator.CreateInstance(property.PropertyType);
+                control.Name = property.Name;
+                control.Text = property.Name;
+                property.SetValue(this, control);
+                panel.Controls.Add(control);
+            }
+
+            Controls.Add(panel);
+            Name = "Form3";
+            Text = "Form3";
+            panel.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+
         internal virtual CheckedListBox CheckedListBox10 { get; set; }
         internal virtual CheckedListBox CheckedListBox11 { get; set; }
         internal virtual CheckedListBox CheckedListBox12 { get; set; }
