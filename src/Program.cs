@@ -6,7 +6,7 @@ namespace SolmeNix
     internal static class Program
     {
         [STAThread]
-        private static void Main()
+        internal static void Main()
         {
             Application.EnableVisualStyles();
             Application.Run(new Form1());
