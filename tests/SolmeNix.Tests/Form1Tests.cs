@@ -143,7 +143,7 @@ namespace SolmeNix.Tests
             return form;
         }
 
-        // Runs the action, closing each message box it opens, and gives back their texts.
+        // Runs the action, closing each message box it opens, and gives back their texts (Mono's message box keeps its text in msgbox_text).
         private static List<string> ClosingMessageBoxes(Action action)
         {
             var messages = new List<string>();
