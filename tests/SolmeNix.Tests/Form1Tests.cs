@@ -15,6 +15,7 @@ namespace SolmeNix.Tests
         public void StartOpensTheMainWindowWithItsIconAndTheLoadMessage()
         {
             Form1 main = null;
+            var shownBeforeClose = false;
             using (var closeMain = new Timer { Interval = 100 })
             {
                 closeMain.Tick += (sender, e) =>
@@ -23,7 +24,7 @@ namespace SolmeNix.Tests
                     if (main != null && !Application.OpenForms.Cast<Form>().Any(form => form.Modal))
                     {
                         closeMain.Stop();
-                        Assert.True(main.Visible);
+                        shownBeforeClose = main.Visible;
                         main.Close();
                     }
                 };
@@ -33,6 +34,7 @@ namespace SolmeNix.Tests
                 Assert.StartsWith("Programming By ", Assert.Single(messages));
             }
 
+            Assert.True(shownBeforeClose);
             Assert.StartsWith("Tool - SolmeNix ", main.Text);
             Assert.NotNull(main.NotifyIcon2.Icon);
         }
