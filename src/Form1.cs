@@ -49,6 +49,7 @@ namespace SolmeNix
         {
             NotifyIcon2.Text = "connect";
             Show();
+            WindowState = FormWindowState.Normal;
 
         }
         private void Form1_Resize(object sender, EventArgs e)

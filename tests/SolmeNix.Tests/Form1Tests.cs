@@ -102,6 +102,10 @@ namespace SolmeNix.Tests
                 Assert.False(form.Visible);
                 Assert.Equal("The Program is Minimized , Dobule Click To Restore.", form.NotifyIcon2.BalloonTipText);
                 Assert.Equal("Note !", form.NotifyIcon2.BalloonTipTitle);
+
+                Raise(form.NotifyIcon2, "OnMouseDoubleClick");
+                PumpUntil(() => form.WindowState == FormWindowState.Normal);
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
             }
         }
 
