@@ -1,10 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Reflection;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 namespace SolmeNix
 {
     public partial class Form3 : Form

@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

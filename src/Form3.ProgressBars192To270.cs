@@ -1,5 +1,4 @@
 namespace SolmeNix {
-    using Microsoft.VisualBasic.CompilerServices;
     
     
     public partial class Form3 : System.Windows.Forms.Form {

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
 namespace SolmeNix

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace SolmeNix
