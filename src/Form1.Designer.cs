@@ -21,11 +21,9 @@ namespace SolmeNix
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int index = 0;
-                    int num = __ENCList.Count - 1;
-                    for (int i = 0; i <= num; i++)
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        var refr = __ENCList[i];
-                        if (refr.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != index) __ENCList[index] = __ENCList[i];
                             index += 1;
@@ -35,7 +33,7 @@ namespace SolmeNix
                     __ENCList.Capacity = __ENCList.Count;
                 }
 
-                __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new global::System.WeakReference(value));
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCode()]
