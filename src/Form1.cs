@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace SolmeNix
 {
@@ -27,7 +26,7 @@ namespace SolmeNix
         private void Timer1_Tick(object sender, EventArgs e)
         {
             ProgressBar1.Increment(1);
-            Label2.Text = Conversions.ToString(ProgressBar1.Value) + " %";
+            Label2.Text = ProgressBar1.Value + " %";
         }
 
         private void Button4_Click(object sender, EventArgs e)
