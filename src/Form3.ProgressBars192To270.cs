@@ -1,6 +1,4 @@
 namespace SolmeNix {
-    
-    
     public partial class Form3 : System.Windows.Forms.Form {
         
         internal virtual System.Windows.Forms.ProgressBar ProgressBar192 {
